@@ -105,7 +105,7 @@ namespace ASP {
             // An empty alt marks the icon as decorative. The link text next to it carries the
             // meaning.
             @__ctrl.Alt = "";
-            @__ctrl.Attributes.SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
                     ";");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -188,7 +188,7 @@ namespace ASP {
             @__ctrl.ID = "ManualLaunchImage";
             @__ctrl.Src = "/images/rsl_rdp.png";
             @__ctrl.Alt = "";
-            @__ctrl.Attributes.SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
                     ";");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -278,7 +278,7 @@ namespace ASP {
             @__ctrl.ID = "SQLLaunchImage";
             @__ctrl.Src = "/images/rsl_sql_bw.png";
             @__ctrl.Alt = "";
-            @__ctrl.Attributes.SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
                     ";");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -351,7 +351,7 @@ namespace ASP {
             @__ctrl.ID = "SQLManualLaunchImage";
             @__ctrl.Src = "/images/rsl_sql.png";
             @__ctrl.Alt = "";
-            @__ctrl.Attributes.SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: text-bottom; padding-right: 8px; margin-top: 2px; border-style: none" +
                     ";");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -429,7 +429,7 @@ namespace ASP {
             // While hidden, neither the td nor any child renders, including both SQL LinkButtons.
             // Their click events cannot be raised until this cell is made visible.
             @__ctrl.Visible = false;
-            @__ctrl.Attributes.SetAttribute("style", "vertical-align: top;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: top;");
             System.Web.UI.LiteralControl __ctrl1;
             // Whitespace literals sit between the two buttons. Without them the two inline links
             // would render with no gap between them.
@@ -488,7 +488,7 @@ namespace ASP {
             @__ctrl.ID = "RemoteSessions_Div";
             // break-all lets long values, such as credential or host strings, wrap at any
             // character instead of widening the panel.
-            @__ctrl.Attributes.SetAttribute("style", "word-break: break-all;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "word-break: break-all;");
             System.Web.UI.LiteralControl __ctrl1;
             // Children are appended in this exact sequence, and the sequence is the render order.
             // Each literal holds the markup between two server controls, so moving, dropping or
@@ -665,7 +665,7 @@ namespace ASP {
             // This CSS class, together with the zero border below, makes the dock render without
             // its usual frame. The panel then looks like a plain page section.
             @__ctrl.CssClass = "rdDisabled";
-            @__ctrl.Attributes.SetAttribute("style", "border: 0px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "border: 0px;");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -694,11 +694,11 @@ namespace ASP {
             @__ctrl.Orientation = System.Web.UI.WebControls.Orientation.Vertical;
             // This value is written as a raw HTML attribute, not set through a control property.
             // It only ends up in the rendered tag.
-            @__ctrl.Attributes.SetAttribute("EnableAnimation", "true");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("EnableAnimation", "true");
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
             // The !important z-index keeps this zone above other positioned content. Without it,
             // overlapping elements could cover the session buttons.
-            @__ctrl.Attributes.SetAttribute("style", "z-index: 30 !important;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "z-index: 30 !important;");
             // The dock is added to this zone's Controls here, after the zone's own properties are
             // set. The dock therefore starts docked in Zone1.
             this.__BuildControl__control41(@__ctrl.Controls);
@@ -774,7 +774,7 @@ namespace ASP {
             @__ctrl.ImageUrl = "~/images/black-copy-16.png";
             // Baseline alignment keeps the small icon level with the header text next to it.
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Baseline;
-            @__ctrl.Attributes.SetAttribute("style", "padding-left: 3px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-left: 3px;");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

@@ -3,7 +3,6 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.Security;
