@@ -569,6 +569,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"<!DOCTYPE html>
 <html xmlns=""http://www.w3.org/1999/xhtml"">
 <head>
+    <meta charset=""utf-8"" />
     <title>Host</title>
     <script type=""text/javascript"" src=""host.js""></script>
 </head>
