@@ -93,7 +93,6 @@ public partial class hosts_host : System.Web.UI.Page
     protected global::Telerik.Web.UI.RadComboBox GridActionsComboBox;
     protected global::Telerik.Web.UI.RadComboBox GridActionsComboBox2;
 
-
     // The host properties that EditHost asks for, in the order of their values in DialogValues; the
     // first twelve have a value label of the same name.
     static readonly string[] HostFields = { "HostName", "HostType", "OperatingSystem", "VirtualMachine",
