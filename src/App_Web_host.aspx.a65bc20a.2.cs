@@ -20,10 +20,11 @@ namespace ASP {
             Telerik.Web.UI.GridItem Container;
             System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            // The first slot gets the encoded URL through the page-level Eval. The second slot
-            // recomputes the value from Container.DataItem, so both slots must read the same "URL"
-            // field or the cell will show mismatched text.
-            target.SetDataBoundString(0, System.Convert.ToString(HttpUtility.HtmlEncode(Eval("URL")), System.Globalization.CultureInfo.CurrentCulture));
+            // The first slot gets the URL through the page-level Eval as a JavaScript string inside a
+            // javascript: href, so it is encoded for the string, then for the URL's percent-decoding,
+            // then for the attribute. The second slot recomputes the value from Container.DataItem,
+            // so both slots must read the same "URL" field or the cell will show mismatched text.
+            target.SetDataBoundString(0, System.Convert.ToString(HttpUtility.HtmlEncode(HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("URL"))).Replace("%", "%25")), System.Globalization.CultureInfo.CurrentCulture));
             // Interaction.IIf is an ordinary method, so both branches and the condition are
             // evaluated before the choice is made. A null URL therefore throws at ToString here
             // rather than falling through to either branch. An empty URL renders "&nbsp;" so the

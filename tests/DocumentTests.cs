@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -29,6 +30,15 @@ public class DocumentTests
         HttpResponseMessage response = browser.Get("?DocumentID=1");
         Assert.Equal("runbook.pdf", response.Content.Headers.ContentDisposition.FileName.Trim('"'));
         Assert.Equal(content, response.Content.ReadAsByteArrayAsync().Result);
+    }
+
+    [Fact]
+    public void ADocumentOpensUnderItsWholeName()
+    {
+        site.Write(Site.Host(1, "web01"), Site.Document(1, 1, "notes \"v2\".txt", "alice"));
+        File.WriteAllText(Path.Combine(site.Folder, "App_Data", "Documents", "1"), "v2");
+        HttpResponseMessage response = new Browser(site).Get("?DocumentID=1");
+        Assert.Equal("\"notes \\\"v2\\\".txt\"", response.Content.Headers.ContentDisposition.FileName);
     }
 
     [Fact]

@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Net;
 using Xunit;
 
 [Collection("site")]
@@ -48,5 +50,14 @@ public class GridActionTests
         browser.Get("?HostID=1");
         Assert.Equal(20, browser.Rows("RadGrid2").Length);
         Assert.Equal(10, browser.Rows("RadGrid1").Length);
+    }
+
+    [Fact]
+    public void ACookieThatIsNoSizeLeavesTheDefault()
+    {
+        site.Write(Site.Host(1, "web01"));
+        var browser = new Browser(site);
+        browser.Cookies.Add(new Uri(site.BaseUrl), new Cookie("RadGrid1", "wide"));
+        Assert.Equal(HttpStatusCode.OK, browser.Get("?HostID=1").StatusCode);
     }
 }

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using Xunit;
 
 [Collection("site")]
@@ -48,6 +49,13 @@ public class HostPageTests
         var browser = new Browser(site);
         Assert.Equal(HttpStatusCode.NotFound, browser.Get("?HostID=7").StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, browser.Get("").StatusCode);
+    }
+
+    [Fact]
+    public void TheDataFileIsNotServed()
+    {
+        var response = new HttpClient().GetAsync(site.BaseUrl.Replace("hosts/host.aspx", "App_Data/hosts.xml")).Result;
+        Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
     }
 
     [Fact]

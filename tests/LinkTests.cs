@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using Xunit;
 
 [Collection("site")]
@@ -30,6 +33,28 @@ public class LinkTests
         Assert.Contains("MM_openBrWindow('http://d.example/')", browser.Rows("RadGrid2")[3]);
     }
 
+    // host.js sends each answer URI-encoded, so that "¿" and "<" in an answer arrive as typed.
+    [Fact]
+    public void ALinksUrlAndDescriptionAreKeptAsTyped()
+    {
+        Browser browser = Open();
+        browser.PostBack("AddLinkButton", dialogValues: string.Join("\u00bf", Uri.EscapeDataString("\\\\files\\it's?q=a%26b"),
+            Uri.EscapeDataString("\u00bfShare? <ops>")));
+        string row = browser.Rows("RadGrid2")[3];
+        Assert.Contains("MM_openBrWindow('\\\\\\\\files\\\\it\\u0027s?q=a%2526b')", row);
+        Assert.Contains("&#191;Share? &lt;ops&gt;", row);
+    }
+
+    [Fact]
+    public void LinksAddedAtOnceAreAllKept()
+    {
+        Browser[] browsers = Enumerable.Range(0, 6).Select(i => Open()).ToArray();
+        site.Write(Site.Host(1, "web01"));
+        Parallel.ForEach(browsers, browser => browser.PostBack("AddLinkButton", dialogValues: "http://d.example/\u00bfD"));
+        browsers[0].Get("?HostID=1");
+        Assert.Equal(6, browsers[0].Rows("RadGrid2").Length);
+    }
+
     [Fact]
     public void DeleteFromARowsMenuRemovesThatLink()
     {
@@ -40,6 +65,17 @@ public class LinkTests
         Assert.Equal(2, rows.Length);
         Assert.Contains("http://a.example/", rows[0]);
         Assert.Contains("http://c.example/", rows[1]);
+    }
+
+    [Fact]
+    public void AMenuOfAPageShownBeforeAChangeActsOnTheLinkItShowed()
+    {
+        Browser browser = Open(), other = new Browser(site);
+        other.Get("?HostID=1");
+        string[] menu = other.PostBackOf("Delete");
+        other.PostBack(menu[0], menu[1]);
+        browser.PostBack(menu[0].Replace("i0", "i1"), menu[1]);
+        Assert.Contains("http://c.example/", browser.Rows("RadGrid2").Single());
     }
 
     [Fact]

@@ -46,11 +46,11 @@ public class RemoteSessionTests
     public void AnSqlAutoLaunchSendsTheSqlUserAndInstance()
     {
         site.Write(Site.Host(1, "db01", "dbserver", "SQLEXPRESS"), new object[] { "Credentials", 1, 1, "admin", "Windows" },
-            new object[] { "Credentials", 2, 1, "sa", "SQL" });
+            new object[] { "Credentials", 2, 1, "report reader", "SQL" });
         var browser = new Browser(site);
         browser.Get("?HostID=1");
-        Assert.Contains("<span id=\"SQLCredentialsLabel\">sa</span>", browser.Html);
-        Assert.Equal("ssms.exe -S dbserver\\SQLEXPRESS -U sa\r\n", Launch(browser, "RemoteSessionSQLButton", "db01.cmd"));
+        Assert.Contains("<span id=\"SQLCredentialsLabel\">report reader</span>", browser.Html);
+        Assert.Equal("ssms.exe -S \"dbserver\\SQLEXPRESS\" -U \"report reader\"\r\n", Launch(browser, "RemoteSessionSQLButton", "db01.cmd"));
     }
 
     [Fact]

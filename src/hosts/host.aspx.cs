@@ -5,6 +5,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -99,6 +100,10 @@ public partial class hosts_host : System.Web.UI.Page
         "VirtualMachineType", "InternalIP", "ExternalIP", "MACAddress", "DatabaseServer", "SQLInstanceName",
         "DatabasePortNumber", "RemoteConnectionPortNumber", "RemoteConnectionType", "SiteLocation", "Notes" };
 
+    // One request at a time reads and writes the data file, so that none reads a half-written file
+    // or saves over another's change.
+    static readonly object DataLock = new object();
+
     DataSet data;
     DataRow host;
 
@@ -109,6 +114,7 @@ public partial class hosts_host : System.Web.UI.Page
 
     protected void Page_Init(object sender, EventArgs e)
     {
+        Monitor.Enter(DataLock);
         data = new DataSet();
         data.ReadXml(DataFile);
         int hostId;
@@ -139,9 +145,17 @@ public partial class hosts_host : System.Web.UI.Page
         host = Find("Hosts", "HostID", Request.QueryString["HostID"], "Host not found");
         if (!IsPostBack)
             foreach (RadGrid grid in new[] { RadGrid1, RadGrid2 })
-                if (Request.Cookies[grid.ID] != null)
-                    SetPageSize(grid, int.Parse(Request.Cookies[grid.ID].Value));
+            {
+                int pageSize;
+                if (Request.Cookies[grid.ID] != null && int.TryParse(Request.Cookies[grid.ID].Value, out pageSize))
+                    SetPageSize(grid, pageSize);
+            }
         ShowHost();
+    }
+
+    protected void Page_Unload(object sender, EventArgs e)
+    {
+        Monitor.Exit(DataLock);
     }
 
     DataRow Find(string table, string key, string id, string notFound)
@@ -182,10 +196,11 @@ public partial class hosts_host : System.Web.UI.Page
             .Select(row => (string)row["UserName"]).ToArray();
     }
 
+    // host.js URI-encodes each value, so that neither "¿" nor markup in a value changes what is posted.
     string DialogValue(int index)
     {
         string[] values = (Request.Form["DialogValues"] ?? "").Split('\u00bf');
-        return index < values.Length ? values[index] : "";
+        return index < values.Length ? Uri.UnescapeDataString(values[index]) : "";
     }
 
     DataRow AddRow(string table)
@@ -207,7 +222,7 @@ public partial class hosts_host : System.Web.UI.Page
     {
         Response.Clear();
         Response.ContentType = "application/octet-stream";
-        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + "\"");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name.Replace("\"", "\\\"") + "\"");
         Response.BinaryWrite(content);
         Response.End();
     }
@@ -222,8 +237,8 @@ public partial class hosts_host : System.Web.UI.Page
         string name = (string)host["HostName"], text;
         if (sql)
         {
-            text = "ssms.exe -S " + host["DatabaseServer"] + Prefixed("\\", host["SQLInstanceName"]) + Prefixed(",", host["DatabasePortNumber"])
-                + (user == null ? " -E" : " -U " + user) + "\r\n";
+            text = "ssms.exe -S " + CmdArgument(host["DatabaseServer"] + Prefixed("\\", host["SQLInstanceName"]) + Prefixed(",", host["DatabasePortNumber"]))
+                + (user == null ? " -E" : " -U " + CmdArgument(user)) + "\r\n";
             name += ".cmd";
         }
         else
@@ -238,6 +253,13 @@ public partial class hosts_host : System.Web.UI.Page
     static string Prefixed(string prefix, object value)
     {
         return value.ToString() == "" ? "" : prefix + value;
+    }
+
+    // One argument of a .cmd file's command: cmd runs nothing inside the quotes, "" and %% stand for
+    // " and %, and a line break, which would end the command, is left out.
+    static string CmdArgument(string value)
+    {
+        return "\"" + value.Replace("\"", "\"\"").Replace("%", "%%").Replace("\r", "").Replace("\n", "") + "\"";
     }
 
     void AddButton_Click(object sender, EventArgs e)

@@ -1,6 +1,6 @@
 // Client functions of hosts/host.aspx. Dialogs are the browser's prompt and confirm; answers go to
-// the server in the hidden field DialogValues, joined by "¿", with a postback as the button whose
-// server handler reads them.
+// the server in the hidden field DialogValues, each URI-encoded and joined by "¿", with a postback
+// as the button whose server handler reads them.
 var HostFields = ['HostName', 'HostType', 'OperatingSystem', 'VirtualMachine', 'VirtualMachineType', 'InternalIP',
     'ExternalIP', 'MACAddress', 'DatabaseServer', 'SQLInstanceName', 'DatabasePortNumber',
     'RemoteConnectionPortNumber', 'RemoteConnectionType', 'SiteLocation', 'Notes'];
@@ -10,14 +10,15 @@ function MM_openBrWindow(url) {
 }
 
 function PostDialogValues(target, values) {
-    document.getElementById('DialogValues').value = values.join('\u00bf');
+    document.getElementById('DialogValues').value = values.map(encodeURIComponent).join('\u00bf');
     __doPostBack(target, '');
 }
 
-// hiddenValues is "DocumentID¿DocumentName" for a document and "LinkID¿" for a link.
+// hiddenValues is "DocumentID¿DocumentName" for a document and "LinkID¿" for a link; a
+// DocumentName may hold "¿" itself.
 function initiateOpenDocument(id) {
     var values = document.getElementById(id).getAttribute('hiddenValues').split('\u00bf');
-    MM_openBrWindow('host.aspx?' + (values[1] ? 'DocumentID=' : 'LinkID=') + values[0]);
+    MM_openBrWindow('host.aspx?' + (values.slice(1).join('\u00bf') ? 'DocumentID=' : 'LinkID=') + values[0]);
 }
 
 function AddNewDocument() {
@@ -48,7 +49,7 @@ function onGridMenuClicked(sender, args) {
         if (description === null)
             args.set_cancel(true);
         else
-            document.getElementById('DialogValues').value = url + '\u00bf' + description;
+            document.getElementById('DialogValues').value = encodeURIComponent(url) + '\u00bf' + encodeURIComponent(description);
     }
 }
 

@@ -2,8 +2,9 @@
 // This file: the grid. It binds to a DataView (on every Load once DataSource is set, and on
 // DataBind/Rebind), makes one GridDataItem per row of the current page with each visible column's
 // template instantiated into a cell, and renders a table with sorting header links and a Prev/Next
-// pager. Page, sort and page size are kept in view state. Filtering, grouping, column resizing and
-// reordering, hover styles and the filter menu are not rebuilt: their settings only hold values.
+// pager. Page, sort, page size and the shown rows' data keys are kept in view state. Filtering,
+// grouping, column resizing and reordering, hover styles and the filter menu are not rebuilt: their
+// settings only hold values.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -175,12 +176,19 @@ namespace Telerik.Web.UI
         }
 
         // Rows exist again on every request before postback events are raised, so that a control
-        // inside a row (such as a menu) can raise its event.
+        // inside a row (such as a menu) can raise its event. They keep the data keys that they were
+        // shown with, so that the event acts on the row that was clicked even when the data have
+        // changed since.
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            object[] shown = (object[])ViewState["DataKeyValues"];
             if (DataSource != null)
                 Rebind();
+            if (shown != null)
+                foreach (GridDataItem item in Controls)
+                    for (int k = 0; item.DisplayIndex < shown.Length && k < MasterTableView.DataKeyNames.Length; k++)
+                        item.DataKeyValues[MasterTableView.DataKeyNames[k]] = ((object[])shown[item.DisplayIndex])[k];
         }
 
         public override void DataBind()
@@ -197,6 +205,7 @@ namespace Telerik.Web.UI
             pageCount = Math.Max(1, (view.Count + pageSize - 1) / pageSize);
             CurrentPageIndex = Math.Min(CurrentPageIndex, pageCount - 1);
             int first = CurrentPageIndex * pageSize;
+            List<object> keys = new List<object>();
             for (int i = first; i < Math.Min(view.Count, first + pageSize); i++)
             {
                 GridDataItem item = new GridDataItem { ID = "i" + (i - first), DataItemIndex = i, DisplayIndex = i - first };
@@ -211,8 +220,10 @@ namespace Telerik.Web.UI
                     column.InitializeCell(cell);
                 }
                 item.DataItem = view[i];
-                foreach (string key in MasterTableView.DataKeyNames)
-                    item.DataKeyValues[key] = DataBinder.Eval(view[i], key);
+                object[] rowKeys = new object[MasterTableView.DataKeyNames.Length];
+                for (int k = 0; k < rowKeys.Length; k++)
+                    item.DataKeyValues[MasterTableView.DataKeyNames[k]] = rowKeys[k] = DataBinder.Eval(view[i], MasterTableView.DataKeyNames[k]);
+                keys.Add(rowKeys);
                 item.DataBind();
                 int cellIndex = 0;
                 foreach (GridColumn column in MasterTableView.Columns)
@@ -220,6 +231,7 @@ namespace Telerik.Web.UI
                         column.BindCell(item.Cells[cellIndex++], view[i]);
                 item.DataItem = null;
             }
+            ViewState["DataKeyValues"] = keys.ToArray();
         }
 
         // "Sort$<expression>" sorts by that column, again on the same column reverses;
