@@ -9,8 +9,12 @@ function MM_openBrWindow(url) {
     window.open(url);
 }
 
-function PostDialogValues(target, values) {
+function SetDialogValues(values) {
     document.getElementById('DialogValues').value = values.map(encodeURIComponent).join('\u00bf');
+}
+
+function PostDialogValues(target, values) {
+    SetDialogValues(values);
     __doPostBack(target, '');
 }
 
@@ -49,7 +53,7 @@ function onGridMenuClicked(sender, args) {
         if (description === null)
             args.set_cancel(true);
         else
-            document.getElementById('DialogValues').value = encodeURIComponent(url) + '\u00bf' + encodeURIComponent(description);
+            SetDialogValues([url, description]);
     }
 }
 

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -80,7 +81,7 @@ namespace Telerik.Web.UI
             writer.AddAttribute("data-index", SelectedIndex.ToString());
             if (AutoPostBack)
                 Page.ClientScript.GetPostBackEventReference(this, "");
-            writer.AddAttribute(HtmlTextWriterAttribute.Onchange, "RadStub_Change(this, '" + OnClientSelectedIndexChanging + "', " + (AutoPostBack ? "true" : "false") + ")");
+            writer.AddAttribute(HtmlTextWriterAttribute.Onchange, "RadStub_Change(this, '" + HttpUtility.JavaScriptStringEncode(OnClientSelectedIndexChanging) + "', " + (AutoPostBack ? "true" : "false") + ")");
         }
 
         protected override void RenderContents(HtmlTextWriter writer)

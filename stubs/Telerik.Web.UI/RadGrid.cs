@@ -187,8 +187,9 @@ namespace Telerik.Web.UI
                 Rebind();
             if (shown != null)
                 foreach (GridDataItem item in Controls)
-                    for (int k = 0; item.DisplayIndex < shown.Length && k < MasterTableView.DataKeyNames.Length; k++)
-                        item.DataKeyValues[MasterTableView.DataKeyNames[k]] = ((object[])shown[item.DisplayIndex])[k];
+                    if (item.DisplayIndex < shown.Length)
+                        for (int k = 0; k < MasterTableView.DataKeyNames.Length; k++)
+                            item.DataKeyValues[MasterTableView.DataKeyNames[k]] = ((object[])shown[item.DisplayIndex])[k];
         }
 
         public override void DataBind()
